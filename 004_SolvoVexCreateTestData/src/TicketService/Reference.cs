@@ -35,77 +35,77 @@ namespace SolvoVex.CreateTestData.TicketService {
             "/07/SolvoVex.Utilities.Exceptions")]
         [System.ServiceModel.FaultContractAttribute(typeof(SolvoVex.CreateTestData.TicketService.ElleViaApplicationErrorFault), Action="http://tempuri.org/ITicketService/GetTicketsElleViaApplicationErrorFaultFault", Name="ElleViaApplicationErrorFault", Namespace="http://schemas.datacontract.org" +
             "/2004/07/SolvoVex.Utilities.Exceptions")]
-        SolvoVex.CreateTestData.TicketService.CouplesSummaryItem[] GetTickets(SolvoVex.CreateTestData.TicketService.User user, string partOfName, string partOfBirthday, SolvoVex.CreateTestData.TicketService.TicketStatusType ticketStatus);
+        SolvoVex.Runtime.Serialization.DataContract.CouplesSummaryItem[] GetTickets(SolvoVex.Runtime.Serialization.DataContract.User user, string partOfName, string partOfBirthday, SolvoVex.CreateTestData.TicketService.TicketStatusType ticketStatus);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITicketService/GetCouple", ReplyAction="http://tempuri.org/ITicketService/GetCoupleResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(SolvoVex.CreateTestData.TicketService.ElleViaSystemErrorFault), Action="http://tempuri.org/ITicketService/GetCoupleElleViaSystemErrorFaultFault", Name="ElleViaSystemErrorFault", Namespace="http://schemas.datacontract" +
             ".org/2004/07/SolvoVex.Utilities.Exceptions")]
         [System.ServiceModel.FaultContractAttribute(typeof(SolvoVex.CreateTestData.TicketService.ElleViaApplicationErrorFault), Action="http://tempuri.org/ITicketService/GetCoupleElleViaApplicationErrorFaultFault", Name="ElleViaApplicationErrorFault", Namespace="http://schemas.datacont" +
             "ract.org/2004/07/SolvoVex.Utilities.Exceptions")]
-        SolvoVex.CreateTestData.TicketService.Couple GetCouple(SolvoVex.CreateTestData.TicketService.User user, int ticketId);
+        SolvoVex.Runtime.Serialization.DataContract.Couple GetCouple(SolvoVex.Runtime.Serialization.DataContract.User user, int ticketId);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITicketService/SendForgottenPassword", ReplyAction="http://tempuri.org/ITicketService/SendForgottenPasswordResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(SolvoVex.CreateTestData.TicketService.ElleViaApplicationErrorFault), Action="http://tempuri.org/ITicketService/SendForgottenPasswordElleViaApplicationErrorFaultFault" +
             "", Name="ElleViaApplicationErrorFault", Namespace="http://schemas.datacontract.org/2004/07/SolvoVex.Utilities.Exceptions")]
         [System.ServiceModel.FaultContractAttribute(typeof(SolvoVex.CreateTestData.TicketService.ElleViaSystemErrorFault), Action="http://tempuri.org/ITicketService/SendForgottenPasswordElleViaSystemErrorFaultFault" +
             "", Name="ElleViaSystemErrorFault", Namespace="http://schemas.datacontract.org/2004/07/SolvoVex.Utilities.Exceptions")]
-        void SendForgottenPassword(SolvoVex.CreateTestData.TicketService.User user, SolvoVex.CreateTestData.TicketService.ParvisUser parvisUser);
+        void SendForgottenPassword(SolvoVex.Runtime.Serialization.DataContract.User user, SolvoVex.Runtime.Serialization.DataContract.ParvisUser parvisUser);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITicketService/AddTicket", ReplyAction="http://tempuri.org/ITicketService/AddTicketResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(SolvoVex.CreateTestData.TicketService.ElleViaApplicationErrorFault), Action="http://tempuri.org/ITicketService/AddTicketElleViaApplicationErrorFaultFault", Name="ElleViaApplicationErrorFault", Namespace="http://schemas.datacontrac" +
             "t.org/2004/07/SolvoVex.Utilities.Exceptions")]
         [System.ServiceModel.FaultContractAttribute(typeof(SolvoVex.CreateTestData.TicketService.ElleViaSystemErrorFault), Action="http://tempuri.org/ITicketService/AddTicketElleViaSystemErrorFaultFault", Name="ElleViaSystemErrorFault", Namespace="http://schemas.datacontract.org/2004/" +
             "07/SolvoVex.Utilities.Exceptions")]
-        int AddTicket(SolvoVex.CreateTestData.TicketService.User user, SolvoVex.CreateTestData.TicketService.Couple couple, SolvoVex.CreateTestData.TicketService.Ceremony ceremonyInformation);
+        int AddTicket(SolvoVex.Runtime.Serialization.DataContract.User user, SolvoVex.Runtime.Serialization.DataContract.Couple couple, SolvoVex.Runtime.Serialization.DataContract.Ceremony ceremonyInformation);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITicketService/UpdateCouple", ReplyAction="http://tempuri.org/ITicketService/UpdateCoupleResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(SolvoVex.CreateTestData.TicketService.ElleViaSystemErrorFault), Action="http://tempuri.org/ITicketService/UpdateCoupleElleViaSystemErrorFaultFault", Name="ElleViaSystemErrorFault", Namespace="http://schemas.datacont" +
             "ract.org/2004/07/SolvoVex.Utilities.Exceptions")]
         [System.ServiceModel.FaultContractAttribute(typeof(SolvoVex.CreateTestData.TicketService.ElleViaApplicationErrorFault), Action="http://tempuri.org/ITicketService/UpdateCoupleElleViaApplicationErrorFaultFault" +
             "", Name="ElleViaApplicationErrorFault", Namespace="http://schemas.datacontract.org/2004/07/SolvoVex.Utilities.Exceptions")]
-        void UpdateCouple(SolvoVex.CreateTestData.TicketService.User user, int ticketId, SolvoVex.CreateTestData.TicketService.Couple couple);
+        void UpdateCouple(SolvoVex.Runtime.Serialization.DataContract.User user, int ticketId, SolvoVex.Runtime.Serialization.DataContract.Couple couple);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITicketService/UpdateTicket", ReplyAction="http://tempuri.org/ITicketService/UpdateTicketResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(SolvoVex.CreateTestData.TicketService.ElleViaSystemErrorFault), Action="http://tempuri.org/ITicketService/UpdateTicketElleViaSystemErrorFaultFault", Name="ElleViaSystemErrorFault", Namespace="http://schemas.datacon" +
             "tract.org/2004/07/SolvoVex.Utilities.Exceptions")]
         [System.ServiceModel.FaultContractAttribute(typeof(SolvoVex.CreateTestData.TicketService.ElleViaApplicationErrorFault), Action="http://tempuri.org/ITicketService/UpdateTicketElleViaApplicationErrorFaultFault", Name="ElleViaApplicationErrorFault", Namespace="http://schemas.datacontrac" +
             "t.org/2004/07/SolvoVex.Utilities.Exceptions")]
-        void UpdateTicket(SolvoVex.CreateTestData.TicketService.User user, int ticketId, SolvoVex.CreateTestData.TicketService.Couple couple, SolvoVex.CreateTestData.TicketService.Ceremony ceremonyInformation);
+        void UpdateTicket(SolvoVex.Runtime.Serialization.DataContract.User user, int ticketId, SolvoVex.Runtime.Serialization.DataContract.Couple couple, SolvoVex.Runtime.Serialization.DataContract.Ceremony ceremonyInformation);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITicketService/GetNotices", ReplyAction="http://tempuri.org/ITicketService/GetNoticesResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(SolvoVex.CreateTestData.TicketService.ElleViaSystemErrorFault), Action="http://tempuri.org/ITicketService/GetNoticesElleViaSystemErrorFaultFault", Name="ElleViaSystemErrorFault", Namespace="http://schemas.datacontract" +
             ".org/2004/07/SolvoVex.Utilities.Exceptions")]
         [System.ServiceModel.FaultContractAttribute(typeof(SolvoVex.CreateTestData.TicketService.ElleViaApplicationErrorFault), Action="http://tempuri.org/ITicketService/GetNoticesElleViaApplicationErrorFaultFault", Name="ElleViaApplicationErrorFault", Namespace="http://schemas.datacont" +
             "ract.org/2004/07/SolvoVex.Utilities.Exceptions")]
-        SolvoVex.CreateTestData.TicketService.History[] GetNotices(SolvoVex.CreateTestData.TicketService.User user);
+        SolvoVex.Runtime.Serialization.DataContract.History[] GetNotices(SolvoVex.Runtime.Serialization.DataContract.User user);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITicketService/InactivateNotice", ReplyAction="http://tempuri.org/ITicketService/InactivateNoticeResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(SolvoVex.CreateTestData.TicketService.ElleViaApplicationErrorFault), Action="http://tempuri.org/ITicketService/InactivateNoticeElleViaApplicationErrorFaultFault", Name="ElleViaApplicationErrorFault", Namespace="http://schemas.datacontra" +
             "ct.org/2004/07/SolvoVex.Utilities.Exceptions")]
         [System.ServiceModel.FaultContractAttribute(typeof(SolvoVex.CreateTestData.TicketService.ElleViaSystemErrorFault), Action="http://tempuri.org/ITicketService/InactivateNoticeElleViaSystemErrorFaultFault", Name="ElleViaSystemErrorFault", Namespace="http://schemas.datacontract.o" +
             "rg/2004/07/SolvoVex.Utilities.Exceptions")]
-        void InactivateNotice(SolvoVex.CreateTestData.TicketService.User user, int historyId);
+        void InactivateNotice(SolvoVex.Runtime.Serialization.DataContract.User user, int historyId);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITicketService/GetNonAvailableDates", ReplyAction="http://tempuri.org/ITicketService/GetNonAvailableDatesResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(SolvoVex.CreateTestData.TicketService.ElleViaSystemErrorFault), Action="http://tempuri.org/ITicketService/GetNonAvailableDatesElleViaSystemErrorFaultFault" +
             "", Name="ElleViaSystemErrorFault", Namespace="http://schemas.datacontract.org/2004/07/SolvoVex.Utilities.Exceptions")]
         [System.ServiceModel.FaultContractAttribute(typeof(SolvoVex.CreateTestData.TicketService.ElleViaApplicationErrorFault), Action="http://tempuri.org/ITicketService/GetNonAvailableDatesElleViaApplicationErrorFaultFault" +
             "", Name="ElleViaApplicationErrorFault", Namespace="http://schemas.datacontract.org/2004/07/SolvoVex.Utilities.Exceptions")]
-        SolvoVex.CreateTestData.TicketService.DateRange[] GetNonAvailableDates(SolvoVex.CreateTestData.TicketService.User user);
+        SolvoVex.Runtime.Serialization.DataContract.DateRange[] GetNonAvailableDates(SolvoVex.Runtime.Serialization.DataContract.User user);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITicketService/GetNonFullyBookedDates", ReplyAction="http://tempuri.org/ITicketService/GetNonFullyBookedDatesResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(SolvoVex.CreateTestData.TicketService.ElleViaApplicationErrorFault), Action="http://tempuri.org/ITicketService/GetNonFullyBookedDatesElleViaApplicationErrorF" +
             "aultFault", Name="ElleViaApplicationErrorFault", Namespace="http://schemas.datacontract.org/2004/07/SolvoVex.Utilities.Exceptions")]
         [System.ServiceModel.FaultContractAttribute(typeof(SolvoVex.CreateTestData.TicketService.ElleViaSystemErrorFault), Action="http://tempuri.org/ITicketService/GetNonFullyBookedDatesElleViaSystemErrorFaultFaul" +
             "t", Name="ElleViaSystemErrorFault", Namespace="http://schemas.datacontract.org/2004/07/SolvoVex.Utilities.Exceptions")]
-        SolvoVex.CreateTestData.TicketService.DateRange[] GetNonFullyBookedDates(SolvoVex.CreateTestData.TicketService.User user);
+        SolvoVex.Runtime.Serialization.DataContract.DateRange[] GetNonFullyBookedDates(SolvoVex.Runtime.Serialization.DataContract.User user);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITicketService/UpdateTicketsWithStatus", ReplyAction="http://tempuri.org/ITicketService/UpdateTicketsWithStatusResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(SolvoVex.CreateTestData.TicketService.ElleViaSystemErrorFault), Action="http://tempuri.org/ITicketService/UpdateTicketsWithStatusElleViaSystemErrorFaultF" +
             "ault", Name="ElleViaSystemErrorFault", Namespace="http://schemas.datacontract.org/2004/07/SolvoVex.Utilities.Exceptions")]
         [System.ServiceModel.FaultContractAttribute(typeof(SolvoVex.CreateTestData.TicketService.ElleViaApplicationErrorFault), Action="http://tempuri.org/ITicketService/UpdateTicketsWithStatusElleViaApplicationE" +
             "rrorFaultFault", Name="ElleViaApplicationErrorFault", Namespace="http://schemas.datacontract.org/2004/07/SolvoVex.Utilities.Exceptions")]
-        void UpdateTicketsWithStatus(SolvoVex.CreateTestData.TicketService.User user, SolvoVex.CreateTestData.TicketService.CeremonySummaryDetails[] ceremonies);
+        void UpdateTicketsWithStatus(SolvoVex.Runtime.Serialization.DataContract.User user, SolvoVex.Runtime.Serialization.DataContract.CeremonySummaryDetails[] ceremonies);
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
