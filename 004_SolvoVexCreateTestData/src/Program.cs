@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ServiceModel;
 using SolvoVex.Runtime.Serialization.DataContract;
 using SolvoVex.Runtime.Serialization.DataContract.Enums;
@@ -43,7 +44,7 @@ namespace SolvoVex.CreateTestData
                 MinisterCode = "T" + run,
                 AssignmentStartDate = DateTime.Today,
                 AssignmentEndDate = firstDay.AddDays(couples / 8 + 1),
-                Languages = new System.Collections.Generic.List<string> { "Svenska" }
+                Languages = new List<string> { "Svenska" }
             };
             minister.MinisterId = winService.AddMinister(user, minister);
             Console.WriteLine("Minister {0}: {1} {2}", minister.MinisterId, minister.MinisterCode, minister.FullName);
