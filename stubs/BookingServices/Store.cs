@@ -76,6 +76,12 @@ namespace SolvoVex.BookingServices
             history.HistoryId = this.History.Add(history);
         }
 
+        public void SetStatus(Case c, TicketStatusType status, User user)
+        {
+            c.Status = status;
+            this.Log(c.TicketId, "Status set to " + Describe(status), user);
+        }
+
         public Case CaseOfTimeBlock(int? timeBlockId)
         {
             return this.Cases.Values.FirstOrDefault(c => c.Booking?.DateTime?.TimeBlockId == timeBlockId);

@@ -207,9 +207,9 @@ namespace SolvoVex.BookingServices
             this.Case(ticketInformation.TicketId).Information = ticketInformation;
         }
 
-        private bool HasCertificate(MarriageCertificateType type, int languageId)
+        private MarriageCertificate Certificate(MarriageCertificateType type, int languageId)
         {
-            return this.store.Certificates.Values.Any(c => (int)c.MarriageCertificateType == (int)type && c.Language?.Id == languageId);
+            return this.store.Certificates.Values.FirstOrDefault(c => (int)c.MarriageCertificateType == (int)type && c.Language?.Id == languageId);
         }
 
         public int AddNewMarriageCertificate(User user, MarriageCertificate certificate)
@@ -227,18 +227,17 @@ namespace SolvoVex.BookingServices
 
         public MarriageCertificate GetMarriageCertificate(User user, MarriageCertificateType marriageCertificateType, int languageId)
         {
-            return this.store.Certificates.Values.FirstOrDefault(c => (int)c.MarriageCertificateType == (int)marriageCertificateType && c.Language?.Id == languageId)
-                ?? throw Fault(SystemErrorCode.ReportNotExists);
+            return this.Certificate(marriageCertificateType, languageId) ?? throw Fault(SystemErrorCode.ReportNotExists);
         }
 
         public ValueIdPair[] GetLanguagesForCertificateType(User user, MarriageCertificateType certificateType)
         {
-            return this.store.CertificateLanguages.Values.Where(l => this.HasCertificate(certificateType, l.Id)).ToArray();
+            return this.store.CertificateLanguages.Values.Where(l => this.Certificate(certificateType, l.Id) != null).ToArray();
         }
 
         public ValueIdPair[] GetAvailableLanguagesForReportDefinition(User user, MarriageCertificateType certificateType)
         {
-            return this.store.CertificateLanguages.Values.Where(l => !this.HasCertificate(certificateType, l.Id)).ToArray();
+            return this.store.CertificateLanguages.Values.Where(l => this.Certificate(certificateType, l.Id) == null).ToArray();
         }
 
         public ParVisProperties GetProperties(User user)

@@ -126,9 +126,7 @@ namespace SolvoVex.BookingServices
         {
             foreach (var ceremony in ceremonies)
             {
-                var c = this.Case(ceremony.TicketId);
-                c.Status = ceremony.TicketStatusType;
-                this.store.Log(c.TicketId, "Status set to " + Store.Describe(c.Status), user);
+                this.store.SetStatus(this.Case(ceremony.TicketId), ceremony.TicketStatusType, user);
             }
         }
     }

@@ -198,8 +198,7 @@ namespace SolvoVex.BookingServices
         public void UpdateTicketStatus(User user, int coupleId, TicketStatusType ticketStatusType)
         {
             var c = this.store.Cases.Values.FirstOrDefault(x => x.Couple?.CoupleId == coupleId) ?? throw Fault(SystemErrorCode.CoupleNotExists);
-            c.Status = (Enums.TicketStatusType)ticketStatusType;
-            this.store.Log(c.TicketId, "Status set to " + Store.Describe(c.Status), user);
+            this.store.SetStatus(c, (Enums.TicketStatusType)ticketStatusType, user);
         }
 
         public History[] GetHistory(User user, int ticketId)
