@@ -35,7 +35,7 @@ namespace SolvoVex.CreateTestData
                 return 1;
             }
 
-            string run = DateTime.Now.ToString("yyMMddHHmmss");
+            string run = DateTime.Now.ToString("yyMMddHHmmssfff");
             DateTime firstDay = DateTime.Today.AddDays(1);
             var minister = new Minister
             {
@@ -73,8 +73,8 @@ namespace SolvoVex.CreateTestData
             {
                 var couple = new Couple
                 {
-                    Person1 = new Person { FirstNames = "Anna " + i, LastName = "Test " + run, BirthdayNumber = string.Format("1990{0:D4}", i), Sex = Sex.Female, SwedishNationality = true },
-                    Person2 = new Person { FirstNames = "Erik " + i, LastName = "Test " + run, BirthdayNumber = string.Format("1988{0:D4}", i), Sex = Sex.Male, SwedishNationality = true }
+                    Person1 = new Person { FirstNames = "Anna " + i, LastName = "Test " + run, BirthdayNumber = string.Format("{0:yyyyMMdd}", new DateTime(1990, 1, 1).AddDays(i - 1)), Sex = Sex.Female, SwedishNationality = true },
+                    Person2 = new Person { FirstNames = "Erik " + i, LastName = "Test " + run, BirthdayNumber = string.Format("{0:yyyyMMdd}", new DateTime(1988, 1, 1).AddDays(i - 1)), Sex = Sex.Male, SwedishNationality = true }
                 };
                 var ceremony = new Ceremony { Note = "Test couple " + i + " of run " + run };
                 int ticketId = ticketService.AddTicket(user, couple, ceremony);
@@ -100,7 +100,7 @@ namespace SolvoVex.CreateTestData
         /// </summary>
         public static T Open<T>(string baseAddress, string serviceFile)
         {
-            return new ChannelFactory<T>(new BasicHttpBinding(), new EndpointAddress(baseAddress + serviceFile)).CreateChannel();
+            return new ChannelFactory<T>(new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue }, new EndpointAddress(baseAddress + serviceFile)).CreateChannel();
         }
     }
 }

@@ -1,3 +1,5 @@
+using System;
+using System.Globalization;
 using System.Linq;
 using Xunit;
 using TicketService = SolvoVex.CreateTestData.TicketService;
@@ -21,9 +23,21 @@ namespace SolvoVex.CreateTestData.Tests
                 Assert.Equal((minister.MinisterCode, "Annan plats"), (booking.MinisterCode, item.CeremonyType));
                 Assert.Contains(blocks, b => b.TimeBlockId == booking.DateTime.TimeBlockId && b.StartDateTime == item.BookingDate);
                 Assert.False(string.IsNullOrEmpty(this.Temp.GetTicketInformation(this.User, item.TicketId).InformationText));
+                Assert.All(new[] { item.Person1Birthday, item.Person2Birthday }, birthday => DateTime.ParseExact(birthday, "yyyyMMdd", CultureInfo.InvariantCulture));
             }
             Assert.Equal(3, cases.Select(c => this.Win.GetBooking(this.User, c.TicketId).DateTime.TimeBlockId).Distinct().Count());
             Assert.Empty(this.Win.GetFreeTimeBlocks(this.User));
+        }
+
+        [Fact]
+        public void RunsFollowingEachOtherAndManyCouplesAreAllCreated()
+        {
+            Assert.Equal(0, Program.Main(new[] { this.BaseAddress, Username, Password, "1" }));
+            Assert.Equal(0, Program.Main(new[] { this.BaseAddress, Username, Password, "1" }));
+            Assert.Equal(0, Program.Main(new[] { this.BaseAddress, Username, Password, "60" }));
+
+            Assert.Equal(3, this.Win.GetMinisters(this.User).Select(m => m.MinisterCode).Distinct().Count());
+            Assert.Equal(62, this.Tickets.GetTickets(this.User, "", "", TicketService.TicketStatusType.Preliminary).Length);
         }
 
         [Fact]
