@@ -92,6 +92,8 @@ namespace SolvoVex.BookingServices
         {
             this.Minister(minister.MinisterId);
             this.store.Ministers[minister.MinisterId.Value] = minister;
+            foreach (var timeBlock in this.store.TimeBlocks.Values.Where(b => b.Minister.MinisterId == minister.MinisterId)) timeBlock.Minister = minister;
+            foreach (var timeBlock in this.store.TimeBlocks.Values.Where(b => b.TempMinister?.MinisterId == minister.MinisterId)) timeBlock.TempMinister = minister;
         }
 
         public Minister GetMinister(User user, int ministerId)

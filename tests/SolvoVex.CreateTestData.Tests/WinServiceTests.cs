@@ -46,7 +46,10 @@ namespace SolvoVex.CreateTestData.Tests
             this.Win.UpdateMinister(this.User, later);
             var timeBlock = this.AddTimeBlocks(current, Day)[0];
             this.Book(this.AddTicket("Anna", "19900101"), timeBlock, current);
+            current.Note = "changed";
+            this.Win.UpdateMinister(this.User, current);
 
+            Assert.Equal("changed", this.Win.GetTimeBlocksForMinister(this.User, current.MinisterId.Value)[0].Minister.Note);
             var read = this.Win.GetMinister(this.User, later.MinisterId.Value);
             Assert.Equal(("M2", "new note", later.AssignmentEndDate), (read.MinisterCode, read.Note, read.AssignmentEndDate));
             Assert.Equal(later.Languages, read.Languages);
