@@ -26,7 +26,7 @@ namespace SolvoVex.Runtime.Serialization.DataContract
             get
             {
                 if (this.ContactPerson == null && this.Person1 == null) return null;
-                return (this.ContactPerson == null) ? (PersonDetails)this.Person1 : this.ContactPerson;
+                return (this.ContactPerson == null) ? this.Person1 : this.ContactPerson;
             } 
         }
     }
